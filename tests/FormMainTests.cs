@@ -122,6 +122,39 @@ namespace PelnoRix.Tests
         }
 
         [Fact]
+        public void HelpLinksOpenSiteAndRiskPageInBrowser()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(dir);
+            string log = Path.Combine(dir, "opened.txt");
+            string browser = Path.Combine(dir, "iexplore.exe");
+            File.WriteAllText(browser, "#!/bin/sh\necho \"$1\" >> '" + log + "'\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + browser).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", dir + Path.PathSeparator + path);
+            FormMain main = LogInAndShowMain("erin", new StringWriter());
+            try
+            {
+                foreach (string text in new[] { "官方网站", "使用说明", "风险提示" })
+                {
+                    MenuItem(main, text).PerformClick();
+                }
+                for (int wait = 0; wait < 100 && (!File.Exists(log) || File.ReadAllLines(log).Length < 3); wait++)
+                {
+                    System.Threading.Thread.Sleep(100);
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+                main.Close();
+            }
+
+            Assert.Equal(new[] { "http://www.stockpicker.example/company/risks.html", "http://www.stockpicker.example/xgw/", "http://www.stockpicker.example/xgw/" },
+                File.ReadAllLines(log).OrderBy(line => line, StringComparer.Ordinal));
+        }
+
+        [Fact]
         public void ExitClosesMainWindow()
         {
             FormMain main = LogInAndShowMain("dave", new StringWriter());
