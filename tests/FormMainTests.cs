@@ -11,13 +11,20 @@ namespace PelnoRix.Tests
 {
     public class FormMainTests
     {
-        // Shows a modal dialog as the program does, and lets the action act on it once it is open.
-        static DialogResult ShowDialogAndDo(Form dialog, Action<Form> action)
+        // Runs the action once, from the message loop of the modal dialog that is about to open.
+        static Timer DoOnceDialogIsOpen(Action action)
         {
             Timer timer = new Timer();
             timer.Interval = 50;
-            timer.Tick += delegate { timer.Stop(); action(dialog); };
+            timer.Tick += delegate { timer.Stop(); action(); };
             timer.Start();
+            return timer;
+        }
+
+        // Shows a modal dialog as the program does, and lets the action act on it once it is open.
+        static DialogResult ShowDialogAndDo(Form dialog, Action<Form> action)
+        {
+            DoOnceDialogIsOpen(() => action(dialog));
             return dialog.ShowDialog();
         }
 
@@ -105,15 +112,11 @@ namespace PelnoRix.Tests
         {
             FormMain main = LogInAndShowMain("carol", new StringWriter());
             Form shown = null;
-            Timer timer = new Timer();
-            timer.Interval = 50;
-            timer.Tick += delegate
+            Timer timer = DoOnceDialogIsOpen(() =>
             {
-                timer.Stop();
                 shown = Application.OpenForms.OfType<FormAbout>().FirstOrDefault();
                 if (shown != null) shown.Close();
-            };
-            timer.Start();
+            });
             MenuItem(main, "关于我们").PerformClick();
             timer.Stop();
 
