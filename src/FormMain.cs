@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Text;
 using System.Windows.Forms;
 
 namespace PelnoRix
@@ -38,9 +39,9 @@ namespace PelnoRix
             webBrowserMain.Visible = true;
             webBrowserMain.Dock = DockStyle.Fill;
 
-            String sUrl = "http://www.stockpicker.example/xgw/stock_pool.php?type=0&u=" + FormLogin.m_UserName + "&p=" + FormLogin.m_UserPass;
-            Console.WriteLine(sUrl.Substring(0, sUrl.IndexOf("&p=")));
-            webBrowserMain.Navigate(sUrl);
+            String sUrl = "https://www.stockpicker.example/xgw/stock_pool.php?type=0&u=" + Uri.EscapeDataString(FormLogin.m_UserName);
+            Console.WriteLine(sUrl);
+            webBrowserMain.Navigate(sUrl, null, Encoding.UTF8.GetBytes("p=" + Uri.EscapeDataString(FormLogin.m_UserPass)), "Content-Type: application/x-www-form-urlencoded\r\n");
         }
 
         private void TSMItemShortStock_Click(object sender, EventArgs e)
@@ -49,9 +50,9 @@ namespace PelnoRix
             webBrowserMain.Visible = true;
             webBrowserMain.Dock = DockStyle.Fill;
 
-            String sUrl = "http://www.stockpicker.example/xgw/stock_pool.php?type=" + (int)StockPoolofType.StockShortType + "&u=" + FormLogin.m_UserName + "&p=" + FormLogin.m_UserPass;
-            Console.WriteLine(sUrl.Substring(0, sUrl.IndexOf("&p=")));
-            webBrowserMain.Navigate(sUrl);
+            String sUrl = "https://www.stockpicker.example/xgw/stock_pool.php?type=" + (int)StockPoolofType.StockShortType + "&u=" + Uri.EscapeDataString(FormLogin.m_UserName);
+            Console.WriteLine(sUrl);
+            webBrowserMain.Navigate(sUrl, null, Encoding.UTF8.GetBytes("p=" + Uri.EscapeDataString(FormLogin.m_UserPass)), "Content-Type: application/x-www-form-urlencoded\r\n");
         }
 
         private void TSMItemWaveStock_Click(object sender, EventArgs e)
@@ -60,9 +61,9 @@ namespace PelnoRix
             webBrowserMain.Visible = true;
             webBrowserMain.Dock = DockStyle.Fill;
 
-            String sUrl = "http://www.stockpicker.example/xgw/stock_pool.php?type=" + (int)StockPoolofType.StockWaveType + "&u=" + FormLogin.m_UserName + "&p=" + FormLogin.m_UserPass;
-            Console.WriteLine(sUrl.Substring(0, sUrl.IndexOf("&p=")));
-            webBrowserMain.Navigate(sUrl);
+            String sUrl = "https://www.stockpicker.example/xgw/stock_pool.php?type=" + (int)StockPoolofType.StockWaveType + "&u=" + Uri.EscapeDataString(FormLogin.m_UserName);
+            Console.WriteLine(sUrl);
+            webBrowserMain.Navigate(sUrl, null, Encoding.UTF8.GetBytes("p=" + Uri.EscapeDataString(FormLogin.m_UserPass)), "Content-Type: application/x-www-form-urlencoded\r\n");
         }
 
         private void TSMenuItemCashQ_Click(object sender, EventArgs e)
@@ -71,9 +72,9 @@ namespace PelnoRix
             webBrowserMain.Visible = true;
             webBrowserMain.Dock = DockStyle.Fill;
 
-            String sUrl = "http://www.stockpicker.example/xgw/stock_pool.php?type=" + (int)StockPoolofType.StockCashQiangshi + "&u=" + FormLogin.m_UserName + "&p=" + FormLogin.m_UserPass;
-            Console.WriteLine(sUrl.Substring(0, sUrl.IndexOf("&p=")));
-            webBrowserMain.Navigate(sUrl);
+            String sUrl = "https://www.stockpicker.example/xgw/stock_pool.php?type=" + (int)StockPoolofType.StockCashQiangshi + "&u=" + Uri.EscapeDataString(FormLogin.m_UserName);
+            Console.WriteLine(sUrl);
+            webBrowserMain.Navigate(sUrl, null, Encoding.UTF8.GetBytes("p=" + Uri.EscapeDataString(FormLogin.m_UserPass)), "Content-Type: application/x-www-form-urlencoded\r\n");
         }
 
         private void TSMenuItemZ_Click(object sender, EventArgs e)
@@ -82,9 +83,9 @@ namespace PelnoRix
             webBrowserMain.Visible = true;
             webBrowserMain.Dock = DockStyle.Fill;
 
-            String sUrl = "http://www.stockpicker.example/xgw/stock_pool.php?type=" + (int)StockPoolofType.StockCashZhendang + "&u=" + FormLogin.m_UserName + "&p=" + FormLogin.m_UserPass;
-            Console.WriteLine(sUrl.Substring(0, sUrl.IndexOf("&p=")));
-            webBrowserMain.Navigate(sUrl);
+            String sUrl = "https://www.stockpicker.example/xgw/stock_pool.php?type=" + (int)StockPoolofType.StockCashZhendang + "&u=" + Uri.EscapeDataString(FormLogin.m_UserName);
+            Console.WriteLine(sUrl);
+            webBrowserMain.Navigate(sUrl, null, Encoding.UTF8.GetBytes("p=" + Uri.EscapeDataString(FormLogin.m_UserPass)), "Content-Type: application/x-www-form-urlencoded\r\n");
         }
 
         private void TSMenuItemR_Click(object sender, EventArgs e)
@@ -93,9 +94,9 @@ namespace PelnoRix
             webBrowserMain.Visible = true;
             webBrowserMain.Dock = DockStyle.Fill;
 
-            String sUrl = "http://www.stockpicker.example/xgw/stock_pool.php?type=" + (int)StockPoolofType.StockCashRuoshi + "&u=" + FormLogin.m_UserName + "&p=" + FormLogin.m_UserPass;
-            Console.WriteLine(sUrl.Substring(0, sUrl.IndexOf("&p=")));
-            webBrowserMain.Navigate(sUrl);
+            String sUrl = "https://www.stockpicker.example/xgw/stock_pool.php?type=" + (int)StockPoolofType.StockCashRuoshi + "&u=" + Uri.EscapeDataString(FormLogin.m_UserName);
+            Console.WriteLine(sUrl);
+            webBrowserMain.Navigate(sUrl, null, Encoding.UTF8.GetBytes("p=" + Uri.EscapeDataString(FormLogin.m_UserPass)), "Content-Type: application/x-www-form-urlencoded\r\n");
         }
 
         private void TSMenuItemB_Click(object sender, EventArgs e)
@@ -104,9 +105,9 @@ namespace PelnoRix
             webBrowserMain.Visible = true;
             webBrowserMain.Dock = DockStyle.Fill;
 
-            String sUrl = "http://www.stockpicker.example/xgw/stock_pool.php?type=" + (int)StockPoolofType.StockCashBeili + "&u=" + FormLogin.m_UserName + "&p=" + FormLogin.m_UserPass;
-            Console.WriteLine(sUrl.Substring(0, sUrl.IndexOf("&p=")));
-            webBrowserMain.Navigate(sUrl);
+            String sUrl = "https://www.stockpicker.example/xgw/stock_pool.php?type=" + (int)StockPoolofType.StockCashBeili + "&u=" + Uri.EscapeDataString(FormLogin.m_UserName);
+            Console.WriteLine(sUrl);
+            webBrowserMain.Navigate(sUrl, null, Encoding.UTF8.GetBytes("p=" + Uri.EscapeDataString(FormLogin.m_UserPass)), "Content-Type: application/x-www-form-urlencoded\r\n");
         }
 
         private void ToolStripMenuItemGFWZ_Click(object sender, EventArgs e)
@@ -116,6 +117,7 @@ namespace PelnoRix
             proc.StartInfo.FileName = "iexplore.exe";
             proc.StartInfo.Arguments = host;
             proc.Start();
+            proc.Dispose();
         }
 
         private void ToolStripMenuItemSYSM_Click(object sender, EventArgs e)
@@ -130,12 +132,14 @@ namespace PelnoRix
             proc.StartInfo.FileName = "iexplore.exe";
             proc.StartInfo.Arguments = host;
             proc.Start();
+            proc.Dispose();
         }
 
         private void TSMenuItemAbout_Click(object sender, EventArgs e)
         {
             FormAbout f = new FormAbout();
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void treeVwMain_Click(object sender, EventArgs e)

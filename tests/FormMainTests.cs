@@ -65,8 +65,7 @@ namespace PelnoRix.Tests
             Assert.Equal("alice", FormLogin.m_UserName);
             Assert.Equal("secret", FormLogin.m_UserPass);
             Assert.Equal("用户名：alice", main.Controls.Find("statusStpMain", true).Cast<StatusStrip>().Single().Items["StatusUserName"].Text);
-            Assert.Contains("stock_pool.php?type=0&u=alice", console.ToString());
-            Assert.DoesNotContain("&p=", console.ToString());
+            Assert.Equal("https://www.stockpicker.example/xgw/stock_pool.php?type=0&u=alice" + Environment.NewLine, console.ToString());
             main.Close();
         }
 
@@ -81,7 +80,7 @@ namespace PelnoRix.Tests
         {
             StringWriter console = new StringWriter();
             FormMain main = LogInAndShowMain("bob", console);
-            string[] expected = Enumerable.Range(1, 6).Select(type => "stock_pool.php?type=" + type + "&u=bob").ToArray();
+            string[] expected = Enumerable.Range(1, 6).Select(type => "https://www.stockpicker.example/xgw/stock_pool.php?type=" + type + "&u=bob").ToArray();
 
             foreach (string group in new[] { "技术选股", "资金选股" })
             {
@@ -103,7 +102,7 @@ namespace PelnoRix.Tests
 
             string[] lines = console.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries)
                 .Where(line => line.Contains("stock_pool.php")).Skip(1).ToArray();
-            Assert.Equal(expected.Concat(expected).Concat(expected), lines.Select(line => line.Substring(line.IndexOf("stock_pool.php"))));
+            Assert.Equal(expected.Concat(expected).Concat(expected), lines);
             main.Close();
         }
 
