@@ -9,13 +9,13 @@ namespace PelnoRix
     {
         public enum StockPoolofType
         {
-            StockShortType = (int)(1),
-            StockWaveType = (int)(2),
-            StockCashQiangshi = (int)(3),
-            StockCashZhendang = (int)(4),
-            StockCashRuoshi = (int)(5),
-            StockCashBeili = (int)(6),
-            StockZonghe = (int)(7),
+            StockShortType = 1,
+            StockWaveType = 2,
+            StockCashQiangshi = 3,
+            StockCashZhendang = 4,
+            StockCashRuoshi = 5,
+            StockCashBeili = 6,
+            StockZonghe = 7,
             
         };
 
